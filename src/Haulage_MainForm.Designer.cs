@@ -314,6 +314,7 @@ namespace SolvoRio.PKNet_Haulage
             this.barButtonItem5.Glyph = global::SolvoRio.PKNet_Haulage.Properties.Resources.exit;
             this.barButtonItem5.Id = 31;
             this.barButtonItem5.Name = "barButtonItem5";
+            this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
             // 
             // PortLedgerAcct_MenuItem
             // 

@@ -220,7 +220,7 @@ namespace SolvoRio.PKNet_Haulage
             {
                 using (WebClient client = new WebClient())
                 {
-                    using (client.OpenRead("http://203.0.113.10:3035/PKNet_WCFDownloadData/DownloadService.svc"))
+                    using (client.OpenRead(ConfigurationManager.AppSettings["PKNetServer"] + "PKNet_WCFDownloadData/DownloadService.svc"))
                     {
                         return true;
                     }
@@ -371,6 +371,11 @@ namespace SolvoRio.PKNet_Haulage
                 proc.Start();
                 this.Close();
             }
+        }
+
+        private void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.Close();
         }
 
         private void LiveUpdate_MenuItem_ItemClick(object sender, ItemClickEventArgs e)

@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+using SolvoRio.Library.DBLayer;
+using SolvoRio.PKNet_Haulage;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Drives the program as a user does: starts the main window on a fresh SystemDB, clicks ribbon items,
+/// answers message boxes and dialogs, and runs the PKNet server stand-in on a fresh copy of its seed.
+/// </summary>
+public static class App
+{
+    public static readonly List<string> Messages = new List<string>();
+    public static string Answer = "No";
+    public static Action<Form> Dialog;
+    public static PKNet_Server.PKNet_Server Server;
+    public static string Server_Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server-data.xml");
+    private static Timer Watcher;
+
+    /// <summary>A new empty SystemDB with the DB structure synced (as DB Structure Sync does), and a clean slate.</summary>
+    public static void New_DB(bool sync = true)
+    {
+        Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+        foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+        File.Delete("SystemDB.db");
+        Messages.Clear();
+        Answer = "No";
+        Dialog = null;
+        Watch();
+        SolvoRio.Library_Resources.RA_LicensInfo.Profile_DBServer = "SystemDB";
+        if (!sync) return;
+        Form dialog = new SolvoRio.PKNet_Tools.DBSync.Database_Sync();
+        dialog.Show();
+        Press(dialog, "Sync");
+        dialog.Close();
+    }
+
+    public static DBLayer_Connection DB()
+    {
+        DBLayer_Connection db = new DBLayer_Connection();
+        Assert.True(db.Open_DBConnection("SystemDB"));
+        return db;
+    }
+
+    public static DataTable Query(string sql, params object[] values)
+    {
+        DataSet data = new DataSet();
+        Assert.True(DB().GetTableRecords("Q", sql, ref data, values));
+        return data.Tables["Q"];
+    }
+
+    public static void Profile(string onlineID, string password)
+    {
+        DB().Execute_SQL("insert into Company_Profile (OnlineID, Name, UserID, Password, ROC_No) values (@p0, 'Harbour Haulage', 'alex', @p1, 'ROC-9')",
+            onlineID, password);
+    }
+
+    public static void Start_Server()
+    {
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"), Server_Data, true);
+        Server = new PKNet_Server.PKNet_Server(Server_Data);
+        Server.Start("http://127.0.0.1:3035/");
+    }
+
+    public static void Stop_Server()
+    {
+        Server?.Stop();
+        Server = null;
+    }
+
+    public static DataSet Server_Tables()
+    {
+        DataSet data = new DataSet();
+        data.ReadXml(Server_Data);
+        return data;
+    }
+
+    /// <summary>Starts the main window as Program.Main does; the update prompt is answered No.</summary>
+    public static Haulage_MainForm Start()
+    {
+        Watch();
+        Haulage_MainForm form = new Haulage_MainForm();
+        form.Show();
+        Pump();
+        return form;
+    }
+
+    public static void Pump(int ms = 200)
+    {
+        DateTime end = DateTime.Now.AddMilliseconds(ms);
+        while (DateTime.Now < end) Application.DoEvents();
+    }
+
+    public static bool Wait(Func<bool> done, int ms = 15000)
+    {
+        DateTime end = DateTime.Now.AddMilliseconds(ms);
+        while (!done() && DateTime.Now < end) Application.DoEvents();
+        return done();
+    }
+
+    public static RibbonControl Ribbon(Form form) { return form.Controls.OfType<RibbonControl>().Single(); }
+
+    /// <summary>The ribbon item at the path: a page (or "Menu" for the application menu), then captions.</summary>
+    public static ToolStripItem Item(Form form, params string[] path)
+    {
+        RibbonControl ribbon = Ribbon(form);
+        ToolStripItemCollection items = path[0] == "Menu"
+            ? ((ToolStripDropDownItem)ribbon.Header.Items[0]).DropDownItems
+            : ((ToolStrip)ribbon.Tabs.TabPages.Cast<TabPage>().Single(p => p.Text == path[0]).Controls[0]).Items;
+        ToolStripItem item = null;
+        foreach (string caption in path.Skip(1))
+        {
+            item = items.Cast<ToolStripItem>().Where(i => i.Text == caption).OrderBy(i => i is ToolStripLabel).First();
+            items = (item as ToolStripDropDownItem)?.DropDownItems;
+        }
+        return item;
+    }
+
+    public static void Click(Form form, params string[] path)
+    {
+        Item(form, path).PerformClick();
+        Pump();
+    }
+
+    public static T Screen<T>(Form form) where T : Form { return form.MdiChildren.OfType<T>().Last(); }
+
+    public static DataTable Rows(Form screen) { return (DataTable)screen.Controls.OfType<DataGridView>().Single().DataSource; }
+
+    public static void Press(Form screen, string caption)
+    {
+        screen.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c }))
+            .OfType<Button>().First(b => b.Text == caption).PerformClick();
+        Pump();
+    }
+
+    /// <summary>Answers each message box (noting its text) and hands each other modal dialog to Dialog.</summary>
+    private static void Watch()
+    {
+        Watcher?.Dispose();
+        Watcher = new Timer { Interval = 100 };
+        Watcher.Tick += (s, e) =>
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (form.IsDisposed || !form.Visible || !form.Modal) continue;
+                Type type = form.GetType();
+                if (type.Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)type.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                    Button[] buttons = (Button[])type.GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    (buttons.FirstOrDefault(b => b != null && b.Text == Answer) ?? buttons.First(b => b != null)).PerformClick();
+                }
+                else if (Dialog != null)
+                {
+                    Action<Form> act = Dialog;
+                    Dialog = null;
+                    act(form);
+                }
+            }
+        };
+        Watcher.Start();
+    }
+}

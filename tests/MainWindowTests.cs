@@ -1,0 +1,33 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+using Xunit;
+
+public class MainWindowTests
+{
+    [Fact]
+    public void J01_the_started_window_shows_its_pages_menu_and_status_bar()
+    {
+        App.New_DB();
+        Form form = App.Start();
+        Assert.Equal("PKlang Net - Haulage Module", form.Text);
+        RibbonControl ribbon = App.Ribbon(form);
+        Assert.Equal(new[] { "Home", "Import Process", "Export Process", "Table Center" }, ribbon.Tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+        Assert.NotNull(App.Item(form, "Menu", "Maintenance", "DB Structure Sync"));
+        Assert.NotNull(App.Item(form, "Import Process", "Planning Schedule"));
+        Assert.Throws<System.InvalidOperationException>(() => App.Item(form, "Export Process", "MT Availability"));
+        string[] status = form.Controls.OfType<RibbonStatusBar>().Single().Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
+        Assert.Contains("Ver. - 3.22", status);
+        Assert.Contains("Alex Morgan", status);
+        Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), status);
+    }
+
+    [Fact]
+    public void J07_close_application_closes_the_window()
+    {
+        App.New_DB();
+        Form form = App.Start();
+        App.Click(form, "Menu", "Close Application");
+        Assert.True(form.IsDisposed || !form.Visible);
+    }
+}
