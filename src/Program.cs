@@ -10,7 +10,15 @@ namespace SolvoRio.PKNet_Haulage
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Haulage_MainForm());
+            Haulage_MainForm form = new Haulage_MainForm();
+            try
+            {
+                Application.Run(form);
+            }
+            catch (ObjectDisposedException) when (form.IsDisposed)
+            {
+                // Under Mono, a main form that closes itself while loading (Yes at the update prompt) throws here.
+            }
         }
     }
 }

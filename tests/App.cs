@@ -88,7 +88,8 @@ public static class App
     {
         Watch();
         Haulage_MainForm form = new Haulage_MainForm();
-        form.Show();
+        try { form.Show(); }
+        catch (ObjectDisposedException) when (form.IsDisposed) { }
         Pump();
         return form;
     }
@@ -112,13 +113,14 @@ public static class App
     public static ToolStripItem Item(Form form, params string[] path)
     {
         RibbonControl ribbon = Ribbon(form);
-        ToolStripItemCollection items = path[0] == "Menu"
-            ? ((ToolStripDropDownItem)ribbon.Header.Items[0]).DropDownItems
+        ToolStripItemCollection items = path[0] == "Menu" ? ((ToolStripDropDownItem)ribbon.Header.Items[0]).DropDownItems
+            : path[0] == "Quick" ? ribbon.Header.Items
             : ((ToolStrip)ribbon.Tabs.TabPages.Cast<TabPage>().Single(p => p.Text == path[0]).Controls[0]).Items;
         ToolStripItem item = null;
         foreach (string caption in path.Skip(1))
         {
             item = items.Cast<ToolStripItem>().Where(i => i.Text == caption).OrderBy(i => i is ToolStripLabel).First();
+            (item as ToolStripDropDownButton)?.ShowDropDown();
             items = (item as ToolStripDropDownItem)?.DropDownItems;
         }
         return item;
@@ -150,6 +152,7 @@ public static class App
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
+                if (Environment.GetEnvironmentVariable("TDEBUG") != null) Console.WriteLine("TICK " + form.GetType().Name + " " + form.Text + " v=" + form.Visible + " m=" + form.Modal);
                 if (form.IsDisposed || !form.Visible || !form.Modal) continue;
                 Type type = form.GetType();
                 if (type.Name == "MessageBoxForm")
@@ -162,7 +165,7 @@ public static class App
                 {
                     Action<Form> act = Dialog;
                     Dialog = null;
-                    act(form);
+                    form.BeginInvoke((Action)(() => act(form)));
                 }
             }
         };

@@ -37,6 +37,7 @@ namespace SolvoRio.PKNet_Tools.DBSync
         public Database_Sync()
         {
             Text = "DB Structure Sync";
+            Size = new System.Drawing.Size(360, 340);
             Controls.Add(Table_List);
             Controls.Add(Sync_Button);
             Sync_Button.Click += (s, e) => Sync();
