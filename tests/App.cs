@@ -21,7 +21,7 @@ public static class App
     public static readonly List<string> Messages = new List<string>();
     public static string Answer = "No";
     public static Action<Form> Dialog;
-    public static PKNet_Server.PKNet_Server Server;
+    public static System.Diagnostics.Process Server;
     public static string Server_Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server-data.xml");
     private static Timer Watcher;
 
@@ -66,13 +66,14 @@ public static class App
     public static void Start_Server()
     {
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"), Server_Data, true);
-        Server = new PKNet_Server.PKNet_Server(Server_Data);
-        Server.Start("http://127.0.0.1:3035/");
+        Server = System.Diagnostics.Process.Start("mono", "PKNet_Server.exe " + Server_Data);
+        Assert.True(Wait(() => SolvoRio.Library.PKNet_Service.Call("", "") != null));
     }
 
     public static void Stop_Server()
     {
-        Server?.Stop();
+        Server?.Kill();
+        Server?.WaitForExit();
         Server = null;
     }
 

@@ -43,8 +43,6 @@ namespace PKNet_Server
             new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        public void Stop() { Listener.Close(); }
-
         private void Serve()
         {
             while (true)
