@@ -63,6 +63,23 @@ public static class App
             onlineID, password);
     }
 
+    public static void Booking(string rot_No, string ct_No, string rot_Type, string status)
+    {
+        DB().Execute_SQL("insert into ROT_Booking (ROT_No, CT_No, ROT_Type, SCN_No, Status) values (@p0, @p1, @p2, 'SCN501', @p3)",
+            rot_No, ct_No, rot_Type, status);
+    }
+
+    public static void Movement(string ct_No, string rot_No, string move_Code, int day)
+    {
+        DB().Execute_SQL("insert into CT_Movement (CT_No, ROT_No, Move_Code, Move_Date) values (@p0, @p1, @p2, @p3)",
+            ct_No, rot_No, move_Code, new DateTime(2026, 12, day));
+    }
+
+    public static object[] Column(DataTable rows, string column)
+    {
+        return rows.Rows.Cast<DataRow>().Select(r => r[column]).ToArray();
+    }
+
     public static void Start_Server()
     {
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"), Server_Data, true);
