@@ -24,6 +24,7 @@ public static class App
     public static System.Diagnostics.Process Server;
     public static string Server_Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server-data.xml");
     private static Timer Watcher;
+    private static readonly List<ToolStripDropDownButton> Shown = new List<ToolStripDropDownButton>();
 
     /// <summary>A new empty SystemDB with the DB structure synced (as DB Structure Sync does), and a clean slate.</summary>
     public static void New_DB(bool sync = true)
@@ -138,7 +139,11 @@ public static class App
         foreach (string caption in path.Skip(1))
         {
             item = items.Cast<ToolStripItem>().Where(i => i.Text == caption).OrderBy(i => i is ToolStripLabel).First();
-            (item as ToolStripDropDownButton)?.ShowDropDown();
+            if (item is ToolStripDropDownButton button)
+            {
+                Shown.Add(button);
+                button.ShowDropDown();
+            }
             items = (item as ToolStripDropDownItem)?.DropDownItems;
         }
         return item;
@@ -147,6 +152,8 @@ public static class App
     public static void Click(Form form, params string[] path)
     {
         Item(form, path).PerformClick();
+        Shown.ForEach(b => b.HideDropDown());
+        Shown.Clear();
         Pump();
     }
 

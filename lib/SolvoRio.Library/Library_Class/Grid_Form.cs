@@ -16,7 +16,7 @@ namespace SolvoRio.Library_Class.ControlForm
         protected DBLayer_Connection DBAccess = new DBLayer_Connection();
         protected DataSet DBDataset = new DataSet();
         protected DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         protected FlowLayoutPanel Button_Strip = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
         private readonly string[] Editable_Columns;
         private bool lConnected;
