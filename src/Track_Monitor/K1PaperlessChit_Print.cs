@@ -29,7 +29,7 @@ namespace SolvoRio.PKNet_Haulage.Track_Monitor
                 string text = "K1 PAPERLESS CHIT\n\nCompany: " + RA_CompanyInfo.Name + "\nContainer: " + row["CT_No"]
                     + "\nROT No: " + row["ROT_No"] + "\nSCN No: " + row["SCN_No"] + "\nVessel: " + row["Vessel_Name"]
                     + "\nPickup Date: " + Convert.ToDateTime(row["Pickup_Date"]).ToString("dd/MM/yyyy");
-                using (Font font = new Font("Arial", 12))
+                using (Font font = new Font(FontFamily.GenericSansSerif, 12))
                     e.Graphics.DrawString(text, font, Brushes.Black, e.MarginBounds.Location);
             };
             document.Print();
