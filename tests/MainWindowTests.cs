@@ -20,6 +20,19 @@ public class MainWindowTests
         Assert.Contains("Ver. - 3.22", status);
         Assert.Contains("Alex Morgan", status);
         Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), status);
+        // A user can reach every item of every page: each lies within its page, at the window's width and at a narrow one.
+        foreach (int width in new[] { form.Width, 700 })
+        {
+            form.Width = width;
+            foreach (TabPage page in ribbon.Tabs.TabPages)
+            {
+                ribbon.Tabs.SelectedTab = page;
+                App.Pump();
+                ToolStrip strip = (ToolStrip)page.Controls[0];
+                foreach (ToolStripItem item in strip.Items.Cast<ToolStripItem>().Where(i => i.Visible))
+                    Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(strip.RectangleToScreen(item.Bounds))), width + " " + item.Text);
+            }
+        }
     }
 
     [Fact]

@@ -55,7 +55,8 @@ namespace DevExpress.XtraBars.Ribbon
             }
             foreach (RibbonPage page in Pages)
             {
-                ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, LayoutStyle = ToolStripLayoutStyle.Flow };
+                ToolStrip strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, LayoutStyle = ToolStripLayoutStyle.Flow };
+                strip.SizeChanged += (s, e) => Fit();
                 foreach (RibbonPageGroup group in page.Groups)
                 {
                     if (!group.Visible) continue;
@@ -67,7 +68,15 @@ namespace DevExpress.XtraBars.Ribbon
                 tab.Controls.Add(strip);
                 Tabs.TabPages.Add(tab);
             }
-            Height = 170;
+            Tabs.SelectedIndexChanged += (s, e) => Fit();
+            Tabs.SizeChanged += (s, e) => Fit();
+            Fit();
+        }
+
+        // The ribbon takes the height that the rows of the selected page's items need at the window's width.
+        private void Fit()
+        {
+            if (Tabs.SelectedTab != null) Height = Header.Height + Tabs.Height - Tabs.DisplayRectangle.Height + Tabs.SelectedTab.Controls[0].Height;
         }
     }
 
