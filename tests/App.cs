@@ -159,7 +159,31 @@ public static class App
 
     public static T Screen<T>(Form form) where T : Form { return form.MdiChildren.OfType<T>().Last(); }
 
-    public static DataTable Rows(Form screen) { return (DataTable)screen.Controls.OfType<DataGridView>().Single().DataSource; }
+    public static DataGridView Grid(Form screen) { return screen.Controls.OfType<DataGridView>().Single(); }
+
+    public static DataTable Rows(Form screen) { return (DataTable)Grid(screen).DataSource; }
+
+    /// <summary>Types into the row's cells as a user does: each cell made current, its edit begun, the text entered
+    /// into its editing control (a combo's item picked). Cells: column, text, column, text, ...</summary>
+    public static void Type(Form screen, int row, params string[] cells)
+    {
+        DataGridView grid = Grid(screen);
+        for (int i = 0; i < cells.Length; i += 2)
+        {
+            grid.CurrentCell = grid[cells[i], row];
+            Assert.True(grid.BeginEdit(true), cells[i] + " takes no typing");
+            if (grid.EditingControl is ComboBox box) box.SelectedIndex = box.FindStringExact(cells[i + 1]);
+            else grid.EditingControl.Text = cells[i + 1];
+        }
+    }
+
+    /// <summary>Selects the row and presses the Delete key on the grid.</summary>
+    public static void Delete(Form screen, int row)
+    {
+        DataGridView grid = Grid(screen);
+        grid.Rows[row].Selected = true;
+        typeof(DataGridView).GetMethod("ProcessDeleteKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Delete });
+    }
 
     public static void Press(Form screen, string caption)
     {

@@ -46,7 +46,7 @@ public class MenuTests
         App.Dialog = f =>
         {
             Assert.Equal(new object[] { "WPT" }, App.Rows(f).Rows.Cast<DataRow>().Select(r => r["Port_Operator"]));
-            App.Rows(f).Rows[0]["Ledger_Acct"] = "4000-01";
+            App.Type(f, 0, "Ledger_Acct", "4000-01");
             App.Press(f, "Save");
             f.Close();
         };

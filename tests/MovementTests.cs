@@ -24,7 +24,7 @@ public class MovementTests
 
     private static void Record(Form screen, int row, int day)
     {
-        App.Rows(screen).Rows[row]["Move_Date"] = new DateTime(2026, 12, day);
+        App.Type(screen, row, "Move_Date", "2026-12-" + day);
         App.Press(screen, "Update");
     }
 
@@ -80,14 +80,13 @@ public class MovementTests
         App.Click(form, "Import Process", "Container Planning", "MT Collect Planning");
         MTPickup_Listing planning = App.Screen<MTPickup_Listing>(form);
         Assert.Equal(new object[] { "C1" }, App.Column(App.Rows(planning), "CT_No"));
-        App.Rows(planning).Rows[0]["Depot_Code"] = "DP01";
-        App.Rows(planning).Rows[0]["Schedule_Date"] = new DateTime(2026, 12, 15);
+        App.Type(planning, 0, "Depot_Code", "DP01", "Schedule_Date", "2026-12-15");
         App.Press(planning, "Save");
         Assert.Empty(App.Rows(planning).Rows);
         App.Click(form, "Import Process", "Container Planning", "MT Collect Schedule");
         MTPickup_Schedule schedule = App.Screen<MTPickup_Schedule>(form);
         Assert.Equal("DP01", App.Rows(schedule).Rows[0]["Depot_Code"]);
-        App.Rows(schedule).Rows[0]["Schedule_Date"] = new DateTime(2026, 12, 16);
+        App.Type(schedule, 0, "Schedule_Date", "2026-12-16");
         App.Press(schedule, "Save");
         Assert.Equal(new DateTime(2026, 12, 16), App.Query("select Schedule_Date from MT_Pickup").Rows[0][0]);
         App.Movement("C2", "R2", "MR", 12);
@@ -105,8 +104,8 @@ public class MovementTests
         File.WriteAllBytes("dent.jpg", new byte[] { 1, 2, 3 });
         App.Click(form, "Import Process", "CT Damage Photos Upload");
         CT_UploadPhoto screen = App.Screen<CT_UploadPhoto>(form);
-        App.Rows(screen).Rows.Add("C1", "dent.jpg", "door dent");
-        App.Rows(screen).Rows.Add("C2", "missing.jpg", "scratch");
+        App.Type(screen, 0, "CT_No", "C1", "Photo_File", "dent.jpg", "Remark", "door dent");
+        App.Type(screen, 1, "CT_No", "C2", "Photo_File", "missing.jpg");
         App.Start_Server();
         try { App.Press(screen, "Upload"); }
         finally { App.Stop_Server(); }

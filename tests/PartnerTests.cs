@@ -16,20 +16,18 @@ public class PartnerTests
         App.DB().Execute_SQL("insert into Biz_Partner (BP_Type, BP_Code, BP_Name) values ('FA', 'F1', 'Swift'), ('FA', 'F9', 'Gone'), ('CA', 'S1', 'Blue Line')");
         Form form = App.Start();
         App.Click(form, "Table Center", "Forwarding Agent");
-        DataTable rows = App.Rows(App.Screen<AgentForwarder>(form));
-        Assert.Equal(new object[] { "F1", "F9" }, App.Column(rows, "BP_Code"));
-        rows.Rows[0]["BP_Name"] = "Swift Forwarding";
-        rows.Rows[1].Delete();
-        DataRow added = rows.NewRow();
-        added["BP_Code"] = "F2";
-        rows.Rows.Add(added);
-        App.Press(App.Screen<AgentForwarder>(form), "Save");
+        AgentForwarder screen = App.Screen<AgentForwarder>(form);
+        Assert.Equal(new object[] { "F1", "F9", DBNull.Value }, App.Column(App.Rows(screen), "BP_Code"));
+        App.Type(screen, 0, "BP_Name", "Swift Forwarding");
+        App.Delete(screen, 1);
+        App.Type(screen, 1, "BP_Code", "F2");
+        App.Press(screen, "Save");
         Assert.Equal(new object[] { "CA S1 Blue Line", "FA F1 Swift Forwarding", "FA F2 " },
             App.Column(App.Query("select BP_Type || ' ' || BP_Code || ' ' || coalesce(BP_Name, '') as Row from Biz_Partner order by BP_Type, BP_Code"), "Row"));
         App.Click(form, "Table Center", "Port Operator");
-        Assert.Empty(App.Rows(App.Screen<BPModule>(form)).Rows);
+        Assert.Equal(new object[] { "PO" }, App.Column(App.Rows(App.Screen<BPModule>(form)), "BP_Type"));
         App.Click(form, "Table Center", "Shipping Agent");
-        Assert.Equal(new object[] { "S1" }, App.Column(App.Rows(App.Screen<BPModule>(form)), "BP_Code"));
+        Assert.Equal(new object[] { "S1", DBNull.Value }, App.Column(App.Rows(App.Screen<BPModule>(form)), "BP_Code"));
     }
 
     [Fact]
@@ -40,15 +38,15 @@ public class PartnerTests
         Form form = App.Start();
         App.Click(form, "Table Center", "Driver", "Driver Entries");
         DriverInfo entries = App.Screen<DriverInfo>(form);
-        App.Rows(entries).Rows.Add("D1", "Ali");
-        App.Rows(entries).Rows.Add("D2", "Bala");
+        App.Type(entries, 0, "Driver_ID", "D1", "Driver_Name", "Ali");
+        App.Type(entries, 1, "Driver_ID", "D2", "Driver_Name", "Bala");
         App.Press(entries, "Save");
         App.Click(form, "Table Center", "Driver", "Driver Resignation");
         Driver_ResignationInfo resignation = App.Screen<Driver_ResignationInfo>(form);
-        App.Rows(resignation).Rows[1]["Resign_Date"] = new DateTime(2026, 12, 1);
+        App.Type(resignation, 1, "Resign_Date", "2026-12-01");
         App.Press(resignation, "Save");
         App.Click(form, "Table Center", "Driver", "Driver Entries");
-        Assert.Equal(new object[] { "D1" }, App.Column(App.Rows(App.Screen<DriverInfo>(form)), "Driver_ID"));
+        Assert.Equal(new object[] { "D1", DBNull.Value }, App.Column(App.Rows(App.Screen<DriverInfo>(form)), "Driver_ID"));
         App.Click(form, "Import Process", "Assign Driver", "Assign Driver Entries");
         DataGridView grid = App.Screen<AssignDriver_Entries>(form).Controls.OfType<DataGridView>().Single();
         Assert.Equal(new object[] { "D1" }, App.Column((DataTable)((DataGridViewComboBoxColumn)grid.Columns["Driver_ID"]).DataSource, "Driver_ID"));
@@ -66,8 +64,7 @@ public class PartnerTests
         App.Click(form, "Import Process", "Assign Driver", "Assign Driver Entries");
         AssignDriver_Entries assign = App.Screen<AssignDriver_Entries>(form);
         Assert.Equal(new object[] { "R1", "R2" }, App.Column(App.Rows(assign), "ROT_No"));
-        App.Rows(assign).Rows[0]["Driver_ID"] = "D1";
-        App.Rows(assign).Rows[0]["Assign_Date"] = new DateTime(2026, 12, 14);
+        App.Type(assign, 0, "Driver_ID", "D1", "Assign_Date", "2026-12-14");
         App.Press(assign, "Save");
         App.Click(form, "Import Process", "Assign Driver", "Upload Driver Info");
         AssignDriver_Upload upload = App.Screen<AssignDriver_Upload>(form);
@@ -89,7 +86,7 @@ public class PartnerTests
         Form form = App.Start();
         App.Click(form, "Import Process", "Port Booking", "Port Booking Entries");
         Port_GateBooking booking = App.Screen<Port_GateBooking>(form);
-        App.Rows(booking).Rows.Add("B1", "C1", "D1", new DateTime(2026, 12, 15));
+        App.Type(booking, 0, "Booking_No", "B1", "CT_No", "C1", "Driver_ID", "D1", "Gate_Date", "2026-12-15");
         App.Press(booking, "Save");
         App.Click(form, "Import Process", "Port Booking", "Submit Port Booking");
         Port_GateBookingUpload submit = App.Screen<Port_GateBookingUpload>(form);

@@ -29,7 +29,8 @@ public class RotTests
         App.Click(form, "Import Process", "Confirm ROT");
         ROT_RecListing screen = App.Screen<ROT_RecListing>(form);
         Assert.Equal(new object[] { "R1", "R2" }, App.Column(App.Rows(screen), "ROT_No"));
-        App.Rows(screen).Rows[1]["Confirm_Date"] = new DateTime(2026, 12, 14);
+        Assert.True(App.Grid(screen).Columns["ROT_No"].ReadOnly);
+        App.Type(screen, 1, "Confirm_Date", "2026-12-14");
         App.Press(screen, "Confirm");
         Assert.Equal(new object[] { "R1" }, App.Column(App.Rows(screen), "ROT_No"));
         Assert.Equal(new object[] { "NEW", "CONFIRMED", "NEW", "CONFIRMED" }, App.Column(App.Query("select Status from ROT_Booking order by ROT_No"), "Status"));
@@ -80,7 +81,7 @@ public class RotTests
         App.Click(form, "Export Process", "Confirm Export ROT");
         ROT_RecListing confirm = App.Screen<ROT_RecListing>(form);
         Assert.Equal(new object[] { "R3" }, App.Column(App.Rows(confirm), "ROT_No"));
-        App.Rows(confirm).Rows[0]["Confirm_Date"] = new DateTime(2026, 12, 14);
+        App.Type(confirm, 0, "Confirm_Date", "2026-12-14");
         App.Press(confirm, "Confirm");
         App.Click(form, "Export Process", "Submit ROT Confirmation");
         App.Start_Server();
@@ -103,7 +104,7 @@ public class RotTests
         Assert.Equal(new object[] { "R1", "R2" }, App.Column(App.Rows(App.Screen<ROT_In>(form)), "ROT_No"));
         item("ROTConfirmEdit_MenuItem").PerformClick();
         ROT_EditConfirm edit = App.Screen<ROT_EditConfirm>(form);
-        App.Rows(edit).Rows[0]["Confirm_Date"] = new DateTime(2026, 12, 20);
+        App.Type(edit, 0, "Confirm_Date", "2026-12-20");
         App.Press(edit, "Save");
         Assert.Equal(new DateTime(2026, 12, 20), App.Query("select Confirm_Date from ROT_Booking where ROT_No = 'R4'").Rows[0][0]);
     }

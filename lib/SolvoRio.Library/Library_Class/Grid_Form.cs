@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using SolvoRio.Library;
 using SolvoRio.Library.DBLayer;
@@ -20,6 +21,7 @@ namespace SolvoRio.Library_Class.ControlForm
         protected FlowLayoutPanel Button_Strip = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
         private readonly string[] Editable_Columns;
         private bool lConnected;
+        private bool Adds_Rows;
         private string strQuery;
         private object[] Query_Values;
 
@@ -30,6 +32,13 @@ namespace SolvoRio.Library_Class.ControlForm
             Controls.Add(Grid);
             Controls.Add(Button_Strip);
             Grid.DataError += (s, e) => e.ThrowException = false;
+            // The grid makes its columns anew when it binds again (on first showing too): set them up each time.
+            Grid.DataBindingComplete += (s, e) =>
+            {
+                foreach (DataGridViewColumn column in Grid.Columns)
+                    column.ReadOnly = Array.IndexOf(Editable_Columns, column.Name) < 0;
+                Grid_Loaded();
+            };
         }
 
         protected DataTable Grid_Table { get { return DBDataset.Tables["Grid"]; } }
@@ -52,13 +61,20 @@ namespace SolvoRio.Library_Class.ControlForm
             foreach (DataRow row in Grid_Table.Rows) typed.ImportRow(row);
             DBDataset.Tables.Remove("Grid");
             DBDataset.Tables.Add(typed);
+            // Mono's grid loses the first value typed into its own new row: the table keeps a blank row at its end instead.
+            Adds_Rows |= Grid.AllowUserToAddRows;
+            Grid.AllowUserToAddRows = false;
             Grid.DataSource = typed;
-            foreach (DataGridViewColumn column in Grid.Columns)
-                column.ReadOnly = Array.IndexOf(Editable_Columns, column.Name) < 0;
-            Grid_Loaded();
+            if (!Adds_Rows) return true;
+            typed.Rows.Add(typed.NewRow());
+            typed.RowChanged += (s, e) =>
+            {
+                if (e.Action == DataRowAction.Change && e.Row == typed.Rows[typed.Rows.Count - 1]) typed.Rows.Add(typed.NewRow());
+            };
             return true;
         }
 
+        /// <summary>Runs each time the grid has made its columns.</summary>
         protected virtual void Grid_Loaded() { }
 
         protected void Add_Button(string caption, Action action)
@@ -66,7 +82,12 @@ namespace SolvoRio.Library_Class.ControlForm
             Button button = new Button { Text = caption, AutoSize = true };
             button.Click += (s, e) =>
             {
+                // What the user has just typed is still an edit of the cell and of its row: end both.
                 Grid.EndEdit();
+                Grid.BindingContext[Grid_Table].EndCurrentEdit();
+                if (Adds_Rows)
+                    foreach (DataRow row in Grid_Table.Select())
+                        if (row.ItemArray.SequenceEqual(Grid_Table.NewRow().ItemArray)) row.Delete();
                 action();
                 Load_Grid(strQuery, Query_Values);
             };
