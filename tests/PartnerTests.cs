@@ -48,8 +48,14 @@ public class PartnerTests
         App.Click(form, "Table Center", "Driver", "Driver Entries");
         Assert.Equal(new object[] { "D1", DBNull.Value }, App.Column(App.Rows(App.Screen<DriverInfo>(form)), "Driver_ID"));
         App.Click(form, "Import Process", "Assign Driver", "Assign Driver Entries");
-        DataGridView grid = App.Screen<AssignDriver_Entries>(form).Controls.OfType<DataGridView>().Single();
-        Assert.Equal(new object[] { "D1" }, App.Column((DataTable)((DataGridViewComboBoxColumn)grid.Columns["Driver_ID"]).DataSource, "Driver_ID"));
+        // The choices as a user sees them: the active drivers, none shown for a row with no driver, the column where the query puts it.
+        DataGridView grid = App.Grid(App.Screen<AssignDriver_Entries>(form));
+        Assert.Equal(2, grid.Columns["Driver_ID"].DisplayIndex);
+        grid.CurrentCell = grid["Driver_ID", 0];
+        grid.BeginEdit(true);
+        ComboBox box = (ComboBox)grid.EditingControl;
+        Assert.Equal(new[] { "D1" }, box.Items.Cast<object>().Select(box.GetItemText));
+        Assert.Equal("", box.Text);
     }
 
     [Fact]

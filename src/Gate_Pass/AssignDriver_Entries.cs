@@ -22,10 +22,11 @@ namespace SolvoRio.PKNet_Haulage.Gate_Pass
         {
             DataSet drivers = new DataSet();
             DBAccess.GetTableRecords("Driver", "select Driver_ID from Driver where Resign_Date is null order by Driver_ID", ref drivers);
-            int index = Grid.Columns["Driver_ID"].Index;
-            Grid.Columns.RemoveAt(index);
-            Grid.Columns.Insert(index, new DataGridViewComboBoxColumn { Name = "Driver_ID", HeaderText = "Driver_ID",
-                DataPropertyName = "Driver_ID", DataSource = drivers.Tables["Driver"], DisplayMember = "Driver_ID", ValueMember = "Driver_ID" });
+            // Mono's combo cell on a bound list shows its first driver in a row that has none: it lists the IDs themselves.
+            DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn { Name = "Driver_ID", HeaderText = "Driver_ID", DataPropertyName = "Driver_ID" };
+            foreach (DataRow driver in drivers.Tables["Driver"].Rows) column.Items.Add(driver["Driver_ID"]);
+            Grid.Columns.Remove("Driver_ID");
+            Grid.Columns.Insert(Grid_Table.Columns["Driver_ID"].Ordinal, column);
         }
 
         private void Save()
