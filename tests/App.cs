@@ -22,15 +22,33 @@ public static class App
     public static string Answer = "No";
     public static Action<Form> Dialog;
     public static System.Diagnostics.Process Server;
-    public static string Server_Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server-data.xml");
+    public static string Server_Data;
     private static Timer Watcher;
     private static readonly List<ToolStripDropDownButton> Shown = new List<ToolStripDropDownButton>();
+
+    /// <summary>The tests run in the test host's own domain (xunit.runner.json), because Mono now and then crashes
+    /// when it unloads a test domain. That domain is pointed here at the tests' folder and App.config (through
+    /// Mono's internals: its setup, and the configuration that it has already read).</summary>
+    static App()
+    {
+        const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", hidden).GetValue(AppDomain.CurrentDomain);
+        setup.ApplicationBase = Path.GetDirectoryName(typeof(App).Assembly.Location);
+        setup.ConfigurationFile = typeof(App).Assembly.Location + ".config";
+        object config = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        config.GetType().GetField("cfg", hidden).SetValue(config, null);
+        Server_Data = Path.Combine(setup.ApplicationBase, "server-data.xml");
+    }
 
     /// <summary>A new empty SystemDB with the DB structure synced (as DB Structure Sync does), and a clean slate.</summary>
     public static void New_DB(bool sync = true)
     {
         Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+        // The finalizers of the closed screens' fonts run now, while nothing draws: libgdiplus now and then frees a
+        // font twice when the finalizer thread deletes one while the screen thread uses fonts.
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         File.Delete("SystemDB.db");
         Messages.Clear();
         Answer = "No";
@@ -201,7 +219,6 @@ public static class App
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (Environment.GetEnvironmentVariable("TDEBUG") != null) Console.WriteLine("TICK " + form.GetType().Name + " " + form.Text + " v=" + form.Visible + " m=" + form.Modal);
                 if (form.IsDisposed || !form.Visible || !form.Modal) continue;
                 Type type = form.GetType();
                 if (type.Name == "MessageBoxForm")
