@@ -58,8 +58,10 @@ namespace SolvoRio.PKNet_Haulage
             barStaticItem_Space.Caption = "     ";
             barStaticItem_Version1.Caption = "Ver. - 3.22";
             // The update prompt comes first, so the user can leave for the updater before any
-            // database work starts. Answering No lets loading carry on as normal.
+            // database work starts. Answering Yes closes this form and loading stops here; answering
+            // No lets loading carry on as normal.
             StartUpdateManager();
+            if (IsDisposed) return;
             Load_PKNetParameter();
             Check_DBSync_DLL_Version();
             // Background polling starts only when both the online ID and the password were loaded
@@ -170,24 +172,30 @@ namespace SolvoRio.PKNet_Haulage
         }
 
         /// <summary>
-        /// Runs on the BackgroundWorker thread from DoWork. It only records lInternetConnection and
-        /// iPendingDoc. RunWorkerCompleted reads those fields afterwards on the UI thread to decide
-        /// whether to show the alert.
+        /// Runs on the BackgroundWorker thread from DoWork. It records lInternetConnection and
+        /// iPendingDoc, and sets the status bar through the UI thread. RunWorkerCompleted reads those
+        /// fields afterwards on the UI thread to decide whether to show the alert.
         /// </summary>
         private void AlertNotification()
         {
             lInternetConnection = CheckForInternetConnection();
             if (!lInternetConnection)
             {
-                lblInternetConnection.Glyph = Resources.Network_Globe_Disconnected_icon;
-                lblInternetConnection.Caption = "No Connection";
-                barStaticItem_Internet.Enabled = false;
+                Invoke((MethodInvoker)delegate
+                {
+                    lblInternetConnection.Glyph = Resources.Network_Globe_Disconnected_icon;
+                    lblInternetConnection.Caption = "No Connection";
+                    barStaticItem_Internet.Enabled = false;
+                });
             }
             else
             {
-                lblInternetConnection.Glyph = Resources.Globe_Internet_icon;
-                lblInternetConnection.Caption = "Connected";
-                barStaticItem_Internet.Enabled = true;
+                Invoke((MethodInvoker)delegate
+                {
+                    lblInternetConnection.Glyph = Resources.Globe_Internet_icon;
+                    lblInternetConnection.Caption = "Connected";
+                    barStaticItem_Internet.Enabled = true;
+                });
                 // Connected, but with no online ID there is nothing to query. iPendingDoc keeps
                 // its last value in that case.
                 if (PKNet.ProfileClass.PKNet_UserProfile.PKNet_OnlineID == "")

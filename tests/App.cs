@@ -28,9 +28,11 @@ public static class App
 
     /// <summary>The tests run in the test host's own domain (xunit.runner.json), because Mono now and then crashes
     /// when it unloads a test domain. That domain is pointed here at the tests' folder and App.config (through
-    /// Mono's internals: its setup, and the configuration that it has already read).</summary>
+    /// Mono's internals: its setup, and the configuration that it has already read). A control touched from another
+    /// thread throws, as under a debugger in .NET.</summary>
     static App()
     {
+        Control.CheckForIllegalCrossThreadCalls = true;
         const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
         AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", hidden).GetValue(AppDomain.CurrentDomain);
         setup.ApplicationBase = Path.GetDirectoryName(typeof(App).Assembly.Location);

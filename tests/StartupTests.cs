@@ -14,8 +14,9 @@ public class StartupTests
     [Fact]
     public void J02_yes_at_the_update_prompt_starts_the_updater_and_closes()
     {
-        App.New_DB();
+        App.New_DB(sync: false);
         App.Answer = "Yes";
+        App.Dialog = f => f.Close();
         Form form = App.Start();
         Assert.True(form.IsDisposed || !form.Visible);
         string expected = "PKN_HR2017;PKNet Haulage System;" + Application.StartupPath;
@@ -24,6 +25,7 @@ public class StartupTests
         Assert.True(App.Wait(() => commands().Any(c => c.Contains("RAUpdate_MainShell.exe " + expected)), 5000));
         foreach (Process p in Process.GetProcesses())
             try { if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(expected)) p.Kill(); } catch (Exception) { }
+        Assert.False(File.Exists("SystemDB.db"));
     }
 
     [Fact]

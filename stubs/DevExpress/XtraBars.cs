@@ -84,16 +84,9 @@ namespace DevExpress.XtraBars
             return view;
         }
 
-        // A change made on another thread (the background worker) reaches the view through the UI thread.
         private void Sync()
         {
-            foreach (ToolStripItem view in views.ToArray())
-            {
-                ToolStrip owner = view.Owner;
-                if (owner != null && owner.IsHandleCreated && owner.InvokeRequired)
-                    owner.BeginInvoke((Action)(() => Apply(view)));
-                else Apply(view);
-            }
+            foreach (ToolStripItem view in views.ToArray()) Apply(view);
         }
 
         private void Apply(ToolStripItem view)
