@@ -86,7 +86,7 @@ namespace DevExpress.XtraBars
 
         private void Sync()
         {
-            foreach (ToolStripItem view in views.ToArray()) Apply(view);
+            foreach (ToolStripItem view in views) Apply(view);
         }
 
         private void Apply(ToolStripItem view)
