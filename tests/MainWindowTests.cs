@@ -6,7 +6,7 @@ using Xunit;
 public class MainWindowTests
 {
     [Fact]
-    public void J01_the_started_window_shows_its_pages_menu_and_status_bar()
+    public void The_started_window_shows_its_pages_menu_and_status_bar()
     {
         App.New_DB();
         Form form = App.Start();
@@ -36,7 +36,7 @@ public class MainWindowTests
     }
 
     [Fact]
-    public void J07_close_application_closes_the_window()
+    public void Close_application_closes_the_window()
     {
         App.New_DB();
         Form form = App.Start();

@@ -7,7 +7,7 @@ using Xunit;
 public class MenuTests
 {
     [Fact]
-    public void J08_company_info_saves_the_profile_that_the_next_start_loads()
+    public void Company_info_saves_the_profile_that_the_next_start_loads()
     {
         App.New_DB();
         Form form = App.Start();
@@ -25,7 +25,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J09_product_license_info_shows_the_licence_rows()
+    public void Product_license_info_shows_the_licence_rows()
     {
         App.New_DB();
         Form form = App.Start();
@@ -37,7 +37,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J12_port_ledger_accounts_are_saved_for_the_port_operators()
+    public void Port_ledger_accounts_are_saved_for_the_port_operators()
     {
         App.New_DB();
         App.DB().Execute_SQL("insert into Biz_Partner (BP_Type, BP_Code, BP_Name) values ('PO', 'WPT', 'Westports')");

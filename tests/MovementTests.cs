@@ -29,7 +29,7 @@ public class MovementTests
     }
 
     [Fact]
-    public void J26_a_movement_is_recorded_for_the_rows_given_a_date_and_not_listed_again()
+    public void A_movement_is_recorded_for_the_rows_given_a_date_and_not_listed_again()
     {
         Form form = Containers();
         App.Click(form, "Import Process", "CT Movement Update", "Pickup From Port");
@@ -43,7 +43,7 @@ public class MovementTests
     }
 
     [Fact]
-    public void J35_J36_export_movements_list_only_export_containers()
+    public void Export_movements_list_only_export_containers()
     {
         Form form = Containers();
         App.Click(form, "Export Process", "MT     Release");
@@ -56,7 +56,7 @@ public class MovementTests
     }
 
     [Fact]
-    public void J27_staging_lists_only_containers_staged_first()
+    public void Staging_lists_only_containers_staged_first()
     {
         Form form = Containers();
         App.Movement("C1", "R1", "MS", 10);
@@ -71,7 +71,7 @@ public class MovementTests
     }
 
     [Fact]
-    public void J20_J21_J38_delivered_containers_are_planned_scheduled_and_returned()
+    public void Delivered_containers_are_planned_scheduled_and_returned()
     {
         Form form = Containers();
         App.Movement("C1", "R1", "DT", 10);
@@ -98,7 +98,7 @@ public class MovementTests
     }
 
     [Fact]
-    public void J28_J32_damage_photos_upload_with_their_bytes_and_a_missing_file_is_not_sent()
+    public void Damage_photos_upload_with_their_bytes_and_a_missing_file_is_not_sent()
     {
         Form form = Containers();
         File.WriteAllBytes("dent.jpg", new byte[] { 1, 2, 3 });
@@ -117,7 +117,7 @@ public class MovementTests
     }
 
     [Fact]
-    public void J31_k1_chit_prints_the_chosen_container_on_the_default_printer()
+    public void K1_chit_prints_the_chosen_container_on_the_default_printer()
     {
         Form form = Containers();
         App.Movement("C2", "R2", "PC", 10);

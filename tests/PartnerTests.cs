@@ -10,7 +10,7 @@ using Xunit;
 public class PartnerTests
 {
     [Fact]
-    public void J39_partner_screens_add_change_and_delete_only_their_own_type()
+    public void Partner_screens_add_change_and_delete_only_their_own_type()
     {
         App.New_DB();
         App.DB().Execute_SQL("insert into Biz_Partner (BP_Type, BP_Code, BP_Name) values ('FA', 'F1', 'Swift'), ('FA', 'F9', 'Gone'), ('CA', 'S1', 'Blue Line')");
@@ -31,7 +31,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void J40_J41_J22_a_resigned_driver_leaves_the_entries_and_the_assignment_choices()
+    public void A_resigned_driver_leaves_the_entries_and_the_assignment_choices()
     {
         App.New_DB();
         App.Booking("R1", "C1", "IMP", "CONFIRMED");
@@ -59,7 +59,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void J22_J23_driver_assignments_are_saved_and_uploaded()
+    public void Driver_assignments_are_saved_and_uploaded()
     {
         App.New_DB();
         App.Booking("R1", "C1", "IMP", "CONFIRMED");
@@ -86,7 +86,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void J24_J25_port_gate_bookings_are_saved_and_submitted()
+    public void Port_gate_bookings_are_saved_and_submitted()
     {
         App.New_DB();
         Form form = App.Start();

@@ -23,7 +23,7 @@ public class RotTests
     }
 
     [Fact]
-    public void J18_confirm_rot_confirms_only_the_new_import_bookings_given_a_date()
+    public void Confirm_rot_confirms_only_the_new_import_bookings_given_a_date()
     {
         Form form = Bookings();
         App.Click(form, "Import Process", "Confirm ROT");
@@ -40,7 +40,7 @@ public class RotTests
     private static bool Unused;
 
     [Fact]
-    public void J19_upload_doc_sends_the_confirmed_import_bookings()
+    public void Upload_doc_sends_the_confirmed_import_bookings()
     {
         Form form = Bookings();
         App.Click(form, "Import Process", "Upload Doc");
@@ -60,7 +60,7 @@ public class RotTests
     }
 
     [Fact]
-    public void J29_J30_inquiries_show_each_import_container_with_its_latest_movement_and_status()
+    public void Inquiries_show_each_import_container_with_its_latest_movement_and_status()
     {
         Form form = Bookings();
         App.Movement("C4", "R4", "PC", 10);
@@ -75,7 +75,7 @@ public class RotTests
     }
 
     [Fact]
-    public void J33_J34_J37_export_bookings_are_confirmed_submitted_and_inquired_on_their_own()
+    public void Export_bookings_are_confirmed_submitted_and_inquired_on_their_own()
     {
         Form form = Bookings();
         App.Click(form, "Export Process", "Confirm Export ROT");

@@ -15,7 +15,7 @@ public class ServicesTests
     }
 
     [Fact]
-    public void J05_the_status_bar_and_alert_report_the_server_and_the_pending_documents()
+    public void The_status_bar_and_alert_report_the_server_and_the_pending_documents()
     {
         App.New_DB();
         App.Profile("HR0001", "secret");
@@ -32,7 +32,7 @@ public class ServicesTests
     }
 
     [Fact]
-    public void J05_without_an_online_id_nothing_is_checked()
+    public void Without_an_online_id_nothing_is_checked()
     {
         App.New_DB();
         App.Profile("", "secret");
@@ -47,7 +47,7 @@ public class ServicesTests
     }
 
     [Fact]
-    public void J17_download_documents_stores_the_pending_documents_once()
+    public void Download_documents_stores_the_pending_documents_once()
     {
         App.New_DB();
         App.Profile("HR0001", "secret");
@@ -74,7 +74,7 @@ public class ServicesTests
     }
 
     [Fact]
-    public void J13_J15_downloads_store_new_and_changed_rows_of_their_table()
+    public void Downloads_store_new_and_changed_rows_of_their_table()
     {
         App.New_DB();
         App.DB().Execute_SQL("insert into SCN_Schedule (SCN_No, Vessel_Name) values ('SCN501', 'Old Name')");
@@ -96,7 +96,7 @@ public class ServicesTests
     }
 
     [Fact]
-    public void J14_scn_schedule_lists_the_vessels_by_eta()
+    public void Scn_schedule_lists_the_vessels_by_eta()
     {
         App.New_DB();
         App.DB().Execute_SQL("insert into SCN_Schedule (SCN_No, ETA) values ('S2', @p0), ('S1', @p1)",
@@ -107,7 +107,7 @@ public class ServicesTests
     }
 
     [Fact]
-    public void J10_setup_license_is_refused_by_the_licence_server_and_stores_nothing()
+    public void Setup_license_is_refused_by_the_licence_server_and_stores_nothing()
     {
         App.New_DB();
         Form form = App.Start();
@@ -126,7 +126,7 @@ public class ServicesTests
     }
 
     [Fact]
-    public void J11_mycloud_id_verification_accepts_only_the_servers_account()
+    public void Mycloud_id_verification_accepts_only_the_servers_account()
     {
         App.New_DB();
         App.Profile("HR0001", "secret");

@@ -12,7 +12,7 @@ using Xunit;
 public class StartupTests
 {
     [Fact]
-    public void J02_yes_at_the_update_prompt_starts_the_updater_and_closes()
+    public void Yes_at_the_update_prompt_starts_the_updater_and_closes()
     {
         App.New_DB(sync: false);
         App.Answer = "Yes";
@@ -29,7 +29,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void J02_no_at_the_update_prompt_goes_on_loading()
+    public void No_at_the_update_prompt_goes_on_loading()
     {
         App.New_DB();
         App.Profile("HR0009", "");
@@ -39,7 +39,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void J03_start_loads_the_company_profile_into_the_holders()
+    public void Start_loads_the_company_profile_into_the_holders()
     {
         App.New_DB();
         App.Profile("HR0001", "secret");
@@ -52,7 +52,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void J03_without_a_profile_row_the_fields_are_empty()
+    public void Without_a_profile_row_the_fields_are_empty()
     {
         App.New_DB();
         App.Start();
@@ -61,7 +61,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void J03_a_failed_connection_is_reported_and_loading_goes_on()
+    public void A_failed_connection_is_reported_and_loading_goes_on()
     {
         App.New_DB(sync: false);
         Directory.CreateDirectory("SystemDB.db");
@@ -77,7 +77,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void J04_sync_creates_the_tables_and_the_stored_version_stops_the_dialog()
+    public void Sync_creates_the_tables_and_the_stored_version_stops_the_dialog()
     {
         App.New_DB(sync: false);
         App.Dialog = f => { App.Press(f, "Sync"); f.Close(); };
@@ -95,7 +95,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void J04_db_structure_sync_opens_from_the_maintenance_menu()
+    public void Db_structure_sync_opens_from_the_maintenance_menu()
     {
         App.New_DB();
         Form form = App.Start();
@@ -106,7 +106,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void J06_a_skin_picked_in_the_quick_toolbar_is_applied_and_comes_back_at_the_next_start()
+    public void A_skin_picked_in_the_quick_toolbar_is_applied_and_comes_back_at_the_next_start()
     {
         App.New_DB();
         Form form = App.Start();
