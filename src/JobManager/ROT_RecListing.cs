@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using SolvoRio.Library_Class.ControlForm;
 
 namespace SolvoRio.PKNet_Haulage.JobManager
@@ -19,7 +20,7 @@ namespace SolvoRio.PKNet_Haulage.JobManager
 
         private void Confirm()
         {
-            foreach (System.Data.DataRow row in Rows_With("Confirm_Date"))
+            foreach (DataRow row in Rows_With("Confirm_Date"))
                 DBAccess.Execute_SQL("update ROT_Booking set Status = @p0, Confirm_Date = @p1 where ROT_No = @p2 and CT_No = @p3",
                     "CONFIRMED", Convert.ToDateTime(row["Confirm_Date"]), row["ROT_No"], row["CT_No"]);
         }
